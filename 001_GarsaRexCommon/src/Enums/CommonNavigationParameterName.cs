@@ -1,0 +1,12 @@
+namespace GarsaRex.Common.Enums
+{
+    /// <summary>
+    /// Implicit values 0 to 2 follow declaration order, so reordering changes them.
+    /// </summary>
+    public enum CommonNavigationParameterName
+    {
+        PageAction,
+        PageName,
+        Parameters
+    }
+}
