@@ -14,7 +14,7 @@ namespace GarsaRex.Common.Applications.SeasonParkingApp.Models
         /// Id (Primary key)
         /// </summary>
         [global::System.ComponentModel.DataAnnotations.Schema.Column("Id", Order = 0),
-         global::System.ComponentModel.DataAnnotations.Schema.Key]
+         global::System.ComponentModel.DataAnnotations.Key]
         public int Id { get; set; } // Id (Primary key)
 
         /// <summary>

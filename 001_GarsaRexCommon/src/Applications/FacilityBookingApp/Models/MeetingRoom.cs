@@ -1,0 +1,6 @@
+namespace GarsaRex.Common.Applications.FacilityBookingApp.Models
+{
+    public class MeetingRoom
+    {
+    }
+}

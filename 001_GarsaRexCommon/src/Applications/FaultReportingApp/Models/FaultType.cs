@@ -1,0 +1,6 @@
+namespace GarsaRex.Common.Applications.FaultReportingApp.Models
+{
+    public class FaultType
+    {
+    }
+}

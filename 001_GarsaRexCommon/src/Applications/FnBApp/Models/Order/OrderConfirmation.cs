@@ -1,0 +1,6 @@
+namespace GarsaRex.Common.Applications.FnBApp.Models.Order
+{
+    public class OrderConfirmation
+    {
+    }
+}

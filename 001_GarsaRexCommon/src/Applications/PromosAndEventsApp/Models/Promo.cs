@@ -1,0 +1,6 @@
+namespace GarsaRex.Common.Applications.PromosAndEventsApp.Models
+{
+    public class Promo
+    {
+    }
+}

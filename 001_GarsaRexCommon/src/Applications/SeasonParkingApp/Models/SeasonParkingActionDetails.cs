@@ -1,0 +1,6 @@
+namespace GarsaRex.Common.Applications.SeasonParkingApp.Models
+{
+    public class SeasonParkingActionDetails
+    {
+    }
+}

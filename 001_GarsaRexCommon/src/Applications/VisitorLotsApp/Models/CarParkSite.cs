@@ -1,0 +1,6 @@
+namespace GarsaRex.Common.Applications.VisitorLotsApp.Models
+{
+    public class CarParkSite
+    {
+    }
+}

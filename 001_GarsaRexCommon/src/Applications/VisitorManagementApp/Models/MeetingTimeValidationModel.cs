@@ -1,0 +1,6 @@
+namespace GarsaRex.Common.Applications.VisitorManagementApp.Models
+{
+    public class MeetingTimeValidationModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GarsaRex.Common.Applications.WebPaymentApp.Models
+{
+    public class WebPaymentRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace GarsaRex.Common.Models
+{
+    public class DeviceMapping
+    {
+    }
+}
