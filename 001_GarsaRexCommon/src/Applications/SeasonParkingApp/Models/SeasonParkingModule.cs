@@ -9,7 +9,7 @@ namespace GarsaRex.Common.Applications.SeasonParkingApp.Models
     {
         #region Attributes
 
-        private string _routeType;
+        private string _requestType;
         private bool _haveAccess;
         private string _message;
 
@@ -17,17 +17,14 @@ namespace GarsaRex.Common.Applications.SeasonParkingApp.Models
 
         #region Properties
 
-        /// <summary>
-        /// The JSON name is "requestType", while the backing field is named _routeType.
-        /// </summary>
         [JsonProperty(PropertyName = "requestType")]
         public string RequestType
         {
-            get => _routeType;
+            get => _requestType;
             set
             {
-                if (string.Equals(_routeType, value, System.StringComparison.Ordinal)) return;
-                _routeType = value;
+                if (string.Equals(_requestType, value, System.StringComparison.Ordinal)) return;
+                _requestType = value;
                 OnPropertyChanged();
             }
         }
