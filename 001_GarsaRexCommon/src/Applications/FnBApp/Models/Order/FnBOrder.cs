@@ -1841,7 +1841,7 @@ namespace GarsaRex.Common.Applications.FnBApp.Models.Order
 			{
 				// Only a strictly positive GST counts. A GST of 0 or -1 gives false, and 0.07
 				// gives true.
-				return Convert.ToDecimal(GST) > 0;
+				return GST > 0;
 			}
 		}
 
