@@ -36,8 +36,7 @@ namespace GarsaRex.Common.Applications.FacilityBookingApp.Converters
             }
 
             // For example 1500000000000 gives 2017-07-14 02:40:00 UTC.
-            var utc = UnixEpoch.AddMilliseconds(value);
-            return utc;
+            return UnixEpoch.AddMilliseconds(value);
         }
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
