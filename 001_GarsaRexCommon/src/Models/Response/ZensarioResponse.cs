@@ -16,8 +16,6 @@ namespace GarsaRex.Common.Models.Response
 
         public ZensarioResponse(object model) : base(model)
         {
-            // Repeats the assignment already made by the base constructor; the result is the same.
-            Model = model;
         }
 
         /// <summary>
@@ -28,7 +26,6 @@ namespace GarsaRex.Common.Models.Response
             DidError = isError;
             StatusCode = statusCode;
             ApiVersion = apiVersion;
-            Model = model;
         }
     }
 
