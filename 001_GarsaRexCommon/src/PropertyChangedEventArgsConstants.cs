@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Runtime.InteropServices;
 
 /// <summary>
 /// Holds one shared PropertyChangedEventArgs per bindable property name, so raising a change
@@ -9,7 +8,6 @@ using System.Runtime.InteropServices;
 /// match the raised property's name exactly, including case, or bound views will not refresh.
 /// Entries are kept in alphabetical order, ignoring case, so add new ones in their sorted place.
 /// </summary>
-[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 internal static class PropertyChangedEventArgsConstants
 {
     /// <summary>
